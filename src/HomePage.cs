@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace DaysofSweatApp
+{
+	public class HomePage : ContentPage
+	{
+	}
+}
